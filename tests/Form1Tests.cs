@@ -1,7 +1,5 @@
-using Xunit;
-
 // One Windows Forms UI per process: the tests run one after another.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace 速調_熱伝導率_v._1._1.Tests
 {
@@ -9,6 +7,7 @@ namespace 速調_熱伝導率_v._1._1.Tests
     using System.Drawing;
     using System.Linq;
     using System.Windows.Forms;
+    using Xunit;
 
     /// <summary>
     /// Drives Form1 as the program starts it: Show() runs Form1_Load, the controls are reached by
