@@ -521,7 +521,7 @@ namespace 速調_熱伝導率_v._1._1
             this.Pr_coeficient[1, 6] = 6.659722E-11f;
             // Row 2, air at 1 atm. The conductivity fit reaches 600 K, while the other five fits
             // stop at 420 K. Only the conductivity limits are used for the range check and the
-            // range message.
+            // range message; above 420 K investigate_Click leaves the other five boxes empty.
             this.kitai_ekitai[2] = "1(atm) Air";
             this.ramda_temp_limit[2, 0] = 273.15f;
             this.ramda_temp_limit[2, 1] = 600f;
@@ -738,7 +738,8 @@ namespace 速調_熱伝導率_v._1._1
 
         /// <summary>
         /// The outputs are computed and shown only when input_check reports no error. After an
-        /// error, the boxes keep their previous values.
+        /// error, the boxes keep their previous values. A box whose own fit ends below temp is
+        /// left empty.
         /// </summary>
         private void investigate_Click(object sender, EventArgs e)
         {
@@ -748,15 +749,15 @@ namespace 速調_熱伝導率_v._1._1
                 this.ramda = this.cal_ramda(this.kitai_ekitai_list.SelectedIndex);
                 this.ramda_box.Text = output_check(this.ramda);
                 this.roh = this.cal_roh(this.kitai_ekitai_list.SelectedIndex);
-                this.roh_box.Text = output_check(this.roh);
+                this.roh_box.Text = (this.temp > this.roh_temp_limit[this.kitai_ekitai_list.SelectedIndex, 1]) ? string.Empty : output_check(this.roh);
                 this.Cp = this.cal_Cp(this.kitai_ekitai_list.SelectedIndex);
-                this.Cp_box.Text = output_check(this.Cp);
+                this.Cp_box.Text = (this.temp > this.Cp_temp_limit[this.kitai_ekitai_list.SelectedIndex, 1]) ? string.Empty : output_check(this.Cp);
                 this.muu = this.cal_muu(this.kitai_ekitai_list.SelectedIndex);
-                this.muu_box.Text = output_check(this.muu);
+                this.muu_box.Text = (this.temp > this.muu_temp_limit[this.kitai_ekitai_list.SelectedIndex, 1]) ? string.Empty : output_check(this.muu);
                 this.nuu = this.cal_nuu(this.kitai_ekitai_list.SelectedIndex);
-                this.nuu_box.Text = output_check(this.nuu);
+                this.nuu_box.Text = (this.temp > this.nuu_temp_limit[this.kitai_ekitai_list.SelectedIndex, 1]) ? string.Empty : output_check(this.nuu);
                 this.Pr = this.cal_Pr(this.kitai_ekitai_list.SelectedIndex);
-                this.Pr_box.Text = output_check(this.Pr);
+                this.Pr_box.Text = (this.temp > this.Pr_temp_limit[this.kitai_ekitai_list.SelectedIndex, 1]) ? string.Empty : output_check(this.Pr);
             }
         }
 

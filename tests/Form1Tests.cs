@@ -75,6 +75,11 @@ namespace 速調_熱伝導率_v._1._1.Tests
         {
             this.Investigate("25");
             Assert.Equal("6e-01 1e+03 4e+03 9e-04 9e-07 6e+00", this.Outputs());
+            // Air at 200 °C lies within the conductivity fit (to 600 K) but beyond the other five
+            // fits (to 420 K): only ramda is shown.
+            ((ComboBox)this.Find("kitai_ekitai_list")).SelectedIndex = 2;
+            Assert.Equal(string.Empty, this.Investigate("200"));
+            Assert.Equal("4e-02     ", this.Outputs());
         }
 
         [Fact]
@@ -100,6 +105,10 @@ namespace 速調_熱伝導率_v._1._1.Tests
             ((ComboBox)this.Find("kitai_ekitai_list")).SelectedIndex = 1;
             Assert.Equal(string.Empty, this.Investigate("0"));
             Assert.Equal(string.Empty, this.Investigate("90"));
+            // 146.85 °C is 420 K, the end of air's density, Cp, viscosity and Pr fits.
+            ((ComboBox)this.Find("kitai_ekitai_list")).SelectedIndex = 2;
+            this.Investigate("146.85");
+            Assert.Equal("3e-02 8e-01 1e+03 2e-05 3e-05 7e-01", this.Outputs());
         }
 
         [Fact]
