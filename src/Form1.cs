@@ -246,8 +246,7 @@ namespace 速調_熱伝導率_v._1._1
             this.unit_ramda.BackColor = Color.White;
             this.unit_ramda.DropDownStyle = ComboBoxStyle.DropDownList;
             this.unit_ramda.FormattingEnabled = true;
-            object[] items = new object[] { "(Ｗ/ｍ K)" };
-            this.unit_ramda.Items.AddRange(items);
+            this.unit_ramda.Items.AddRange(new object[] { "(Ｗ/ｍ K)" });
             this.unit_ramda.Location = new Point(0x184, 0x29);
             this.unit_ramda.Name = "unit_ramda";
             this.unit_ramda.Size = new Size(80, 20);
@@ -262,8 +261,7 @@ namespace 速調_熱伝導率_v._1._1
             this.unit_roh.BackColor = Color.White;
             this.unit_roh.DropDownStyle = ComboBoxStyle.DropDownList;
             this.unit_roh.FormattingEnabled = true;
-            object[] objArray2 = new object[] { "(Kg/ｍ^3)" };
-            this.unit_roh.Items.AddRange(objArray2);
+            this.unit_roh.Items.AddRange(new object[] { "(Kg/ｍ^3)" });
             this.unit_roh.Location = new Point(0x184, 80);
             this.unit_roh.Name = "unit_roh";
             this.unit_roh.Size = new Size(80, 20);
@@ -271,8 +269,7 @@ namespace 速調_熱伝導率_v._1._1
             this.unit_Cp.BackColor = Color.White;
             this.unit_Cp.DropDownStyle = ComboBoxStyle.DropDownList;
             this.unit_Cp.FormattingEnabled = true;
-            object[] objArray3 = new object[] { "(J/Kg K)" };
-            this.unit_Cp.Items.AddRange(objArray3);
+            this.unit_Cp.Items.AddRange(new object[] { "(J/Kg K)" });
             this.unit_Cp.Location = new Point(0x184, 0x76);
             this.unit_Cp.Name = "unit_Cp";
             this.unit_Cp.Size = new Size(80, 20);
@@ -287,8 +284,7 @@ namespace 速調_熱伝導率_v._1._1
             this.unit_muu.BackColor = Color.White;
             this.unit_muu.DropDownStyle = ComboBoxStyle.DropDownList;
             this.unit_muu.FormattingEnabled = true;
-            object[] objArray4 = new object[] { "(Pa sec)" };
-            this.unit_muu.Items.AddRange(objArray4);
+            this.unit_muu.Items.AddRange(new object[] { "(Pa sec)" });
             this.unit_muu.Location = new Point(0x184, 0x9d);
             this.unit_muu.Name = "unit_muu";
             this.unit_muu.Size = new Size(80, 20);
@@ -303,8 +299,7 @@ namespace 速調_熱伝導率_v._1._1
             this.unit_nuu.BackColor = Color.White;
             this.unit_nuu.DropDownStyle = ComboBoxStyle.DropDownList;
             this.unit_nuu.FormattingEnabled = true;
-            object[] objArray5 = new object[] { "(m^2 /sec)" };
-            this.unit_nuu.Items.AddRange(objArray5);
+            this.unit_nuu.Items.AddRange(new object[] { "(m^2 /sec)" });
             this.unit_nuu.Location = new Point(0x184, 0xc2);
             this.unit_nuu.Name = "unit_nuu";
             this.unit_nuu.Size = new Size(80, 20);
