@@ -703,9 +703,9 @@ namespace 速調_熱伝導率_v._1._1
                 // numeric-only error and returns before the kelvin conversion.
                 this.temp = Conversions.ToSingle(this.temp_box.Text);
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
+                ProjectData.SetProjectError(exception);
                 this.input_error = true;
                 this.temp_box.BackColor = Color.Red;
                 this.msw.Text = "数字入力のみ有効です。\r\n";
@@ -714,16 +714,15 @@ namespace 速調_熱伝導率_v._1._1
             }
             // From here on, temp is in kelvin, the unit the limits and coefficients use.
             this.temp = this.degree_kelvin(this.temp);
-            float num = this.temp;
             // The bounds are inclusive: exactly 273.15 K or exactly the upper limit passes. Only
             // the conductivity limits for the selected fluid are checked.
-            if (num > this.ramda_temp_limit[this.kitai_ekitai_list.SelectedIndex, 1])
+            if (this.temp > this.ramda_temp_limit[this.kitai_ekitai_list.SelectedIndex, 1])
             {
                 this.input_error = true;
                 this.temp_box.BackColor = Color.Red;
                 this.msw.Text = "適用温度上限を上回りました。\r\n";
             }
-            else if (num < this.ramda_temp_limit[this.kitai_ekitai_list.SelectedIndex, 0])
+            else if (this.temp < this.ramda_temp_limit[this.kitai_ekitai_list.SelectedIndex, 0])
             {
                 this.input_error = true;
                 this.temp_box.BackColor = Color.Red;
@@ -759,7 +758,7 @@ namespace 速調_熱伝導率_v._1._1
         private void kitai_ekitai_list_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Shows the valid °C range with two decimals. For row 1 this gives "0.00(℃)～90.00(℃)".
-            this.msw.Text = Conversions.ToString(this.kitai_ekitai_list.SelectedItem + "\r\n" + "のデータは " + Strings.Format(this.kelvin_degree(this.ramda_temp_limit[this.kitai_ekitai_list.SelectedIndex, 0]), "0.00") + "(℃)～" + Strings.Format(this.kelvin_degree(this.ramda_temp_limit[this.kitai_ekitai_list.SelectedIndex, 1]), "0.00") + "(℃)" + " まで適用できます。" + "\r\n");
+            this.msw.Text = this.kitai_ekitai_list.SelectedItem + "\r\n" + "のデータは " + Strings.Format(this.kelvin_degree(this.ramda_temp_limit[this.kitai_ekitai_list.SelectedIndex, 0]), "0.00") + "(℃)～" + Strings.Format(this.kelvin_degree(this.ramda_temp_limit[this.kitai_ekitai_list.SelectedIndex, 1]), "0.00") + "(℃)" + " まで適用できます。" + "\r\n";
         }
 
         /// <summary>
