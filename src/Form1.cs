@@ -19,7 +19,6 @@ namespace 速調_熱伝導率_v._1._1
     [DesignerGenerated]
     public class Form1 : Form
     {
-        // Fields
         private IContainer components;
         [AccessedThroughProperty("msw")]
         private TextBox _msw;
@@ -111,7 +110,6 @@ namespace 速調_熱伝導率_v._1._1
         private float[,] Pr_temp_limit;
         private float[] Pr_R2;
 
-        // Methods
         public Form1()
         {
             this.Load += new EventHandler(this.Form1_Load);
@@ -776,7 +774,6 @@ namespace 速調_熱伝導率_v._1._1
             return Strings.Format(output, "0.000e+00");
         }
 
-        // Properties
         internal virtual TextBox msw
         {
             [DebuggerNonUserCode]
